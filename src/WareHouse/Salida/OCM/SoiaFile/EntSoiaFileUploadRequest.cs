@@ -1,0 +1,12 @@
+using Entity.FileBin;
+
+namespace Entity.WareHouse.Salida.OCM.SoiaFile
+{
+    /// <summary>
+    /// Adds no members to EntFileStream.
+    /// </summary>
+    public class EntSoiaFileUploadRequest : EntFileStream
+    {
+       
+    }
+}
