@@ -12,7 +12,7 @@ namespace Entity.WareHouse.Revisiones
 
         public EntRevision Revision { get; set; }
 
-        public EntOSDTipo TipoOSD { get; set; }
+        public EntRevisionTiposOSD TipoOSD { get; set; }
 
         public EntNumeroParte NumeroParte { get; set; }
 

@@ -12,7 +12,7 @@ namespace Entity.WareHouse.Revisiones
     public class EntUihRevision
     {
         public int       Id;
-        public EntEntradaTemp Carga;
+        public Recepcion.EntCargamento Carga;
         public EntCliente Cliente;
         public EntProveedor Proveedor;
         public EntAlmacen     Almacen;

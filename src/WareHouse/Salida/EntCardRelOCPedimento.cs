@@ -1,4 +1,3 @@
-using Entity.DataAccess.Querys;
 using System.Runtime.Serialization;
 
 namespace Entity.WareHouse.Salida

@@ -1,5 +1,3 @@
-using Entity.DataAccess.Querys;
-using Entity.DataAccessExtensions;
 using System.Runtime.Serialization;
 
 namespace Entity.WareHouse.Salida

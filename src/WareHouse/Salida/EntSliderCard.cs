@@ -1,4 +1,3 @@
-using Entity.DataAccess.Querys;
 using Entity.WareHouse.Salida.RVSAL;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Entity.GenericHelpers.Attrib;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

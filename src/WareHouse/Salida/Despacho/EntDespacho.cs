@@ -1,10 +1,7 @@
-using Entity.Attributes;
-using Entity.DataAccess.Querys;
 using Entity.Checklists;
 using Entity.LogViewer;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Entity.DataAccessExtensions;
 
 namespace Entity.WareHouse.Salida.Despacho
 {

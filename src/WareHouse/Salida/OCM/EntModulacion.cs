@@ -1,11 +1,9 @@
-using Entity.DataAccess.Querys;
 using Entity.GenericHelpers;
 using Entity.LogViewer;
 using System.Collections.Generic;
 
 namespace Entity.WareHouse.Salida.OCM
 {
-    using Entity.DataAccessExtensions;
 
     /// <summary>
     /// oc_id is the primary key for data access; several columns map to differently named

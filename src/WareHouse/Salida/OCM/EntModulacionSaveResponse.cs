@@ -1,4 +1,3 @@
-using Entity.DataAccessExtensions;
 using Entity.LogViewer;
 using Entity.SqlExceptions;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Entity.DataAccessExtensions;
 using Entity.LogViewer;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Entity.DataAccessExtensions;
 using Entity.SqlExceptions;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

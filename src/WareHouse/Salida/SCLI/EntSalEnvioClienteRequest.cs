@@ -1,4 +1,3 @@
-using Entity.Extensions;
 using Entity.WareHouse.Salida.SCLI.Notificaciones;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Entity.DataAccess.Querys;
 using Entity.SqlExceptions;
 using System.Runtime.Serialization;
 

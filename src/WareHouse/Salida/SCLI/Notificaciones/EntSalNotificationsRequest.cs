@@ -1,4 +1,3 @@
-using Entity.Extensions;
 
 namespace Entity.WareHouse.Salida.SCLI.Notificaciones
 {

@@ -1,4 +1,3 @@
-using Entity.DataAccess.Querys;
 using Entity.Select2.Email;
 
 namespace Entity.WareHouse.Salida.SCLI.Notificaciones

@@ -1,4 +1,3 @@
-using Entity.GenericHelpers.Attrib;
 using Entity.Select2.Email;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

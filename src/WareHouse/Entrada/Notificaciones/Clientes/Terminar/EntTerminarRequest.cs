@@ -1,4 +1,3 @@
-using Entity.GenericHelpers.Attrib;
 using System.Runtime.Serialization;
 
 namespace Entity.WareHouse.Entrada.Notificaciones.Clientes.Terminar {

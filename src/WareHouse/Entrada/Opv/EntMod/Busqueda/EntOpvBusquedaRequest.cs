@@ -1,5 +1,4 @@
 using Entity.GenericHelpers;
-using Entity.GenericHelpers.Attrib;
 using System.Runtime.Serialization;
 
 namespace Entity.WareHouse.Entrada.Opv.EntMod.Busqueda {

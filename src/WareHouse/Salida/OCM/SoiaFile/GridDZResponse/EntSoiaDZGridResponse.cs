@@ -1,4 +1,3 @@
-using Entity.DataAccessExtensions;
 using System.Runtime.Serialization;
 
 namespace Entity.WareHouse.Salida.OCM.SoiaFile.GridDZResponse
