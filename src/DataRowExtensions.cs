@@ -494,7 +494,7 @@ namespace Entity
         {
             
             
-            T t = new T();
+            object t = new T(); // boxed once, so SetValue fills a struct too
             // Starts as true and is cleared as soon as any property receives a value, so a caller
             // can tell that no column for this type held data.
             isNullable = true;
@@ -623,7 +623,7 @@ namespace Entity
                     }
                 }
             }
-            return t;
+            return (T)t;
 
         }
 
