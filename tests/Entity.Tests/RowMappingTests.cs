@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Entity;
-using Entity.Checklists;
 using Entity.Proforma;
 using Entity.WareHouse.Recepcion;
 using Entity.WareHouse.Revisiones;
