@@ -58,7 +58,7 @@ namespace Entity
         public static decimal? GetAsDecimalNullable(this DataRow row, string columnName)
         {
             decimal ret = default(Decimal);
-            return (decimal.TryParse(row[columnName].ToString(), out ret)) ? ret : new Decimal();
+            return (decimal.TryParse(row[columnName].ToString(), out ret)) ? ret : (decimal?)null;
         }
 
         public static float GetAsFloat(this DataRow row, string columnName)
@@ -70,7 +70,7 @@ namespace Entity
         public static float? GetAsFloatNullable(this DataRow row, string columnName)
         {
             float ret = default(Single);
-            return (float.TryParse(row[columnName].ToString(), out ret)) ? ret : 0.0f;
+            return (float.TryParse(row[columnName].ToString(), out ret)) ? ret : (float?)null;
         }
 
         public static Double GetAsDouble(this DataRow row, string columnName)
@@ -82,7 +82,7 @@ namespace Entity
         public static Double? GetAsDoubleNullable(this DataRow row, string columnName)
         {
             Double ret = default(Double);
-            return (Double.TryParse(row[columnName].ToString(), out ret)) ? ret : default(Double);
+            return (Double.TryParse(row[columnName].ToString(), out ret)) ? ret : (Double?)null;
         }
 
         /// <summary>
@@ -632,8 +632,8 @@ namespace Entity
         {
             Type underlyingType = Nullable.GetUnderlyingType(type);
 
-            if (underlyingType == null) return typeof(Nullable<>).MakeGenericType(new Type[] { type });
-            else if (underlyingType.IsValueType) return typeof(Nullable<>).MakeGenericType(new Type[] { underlyingType });
+            if (underlyingType != null) return type;
+            else if (type.IsValueType) return typeof(Nullable<>).MakeGenericType(new Type[] { type });
             else return type;
         }
 

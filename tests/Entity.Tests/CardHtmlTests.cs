@@ -72,6 +72,9 @@ namespace Entity.Tests
         {
             // the status key wins over the query key
             Assert.Contains("WH_Card_RC", LoadCard("RC", (3, "ACE")).GetHTML(1, "REC"));
+            // rows of one load with two clients list each packing list once, numbered in order
+            Carga.EntItem twoClients = LoadCard(null, (3, "ACE"), (8, "TEX"));
+            Assert.Equal("0:PL-1,1:PL-2", string.Join(",", twoClients.PackingLists.Select(p => p.Id + ":" + p.Etiqueta)));
             // no clients gives the warning in place of the list
             string html = LoadCard("CN").GetHTML(1, null);
             Assert.Contains("No se ha registrado cliente.", html);

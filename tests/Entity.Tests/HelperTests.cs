@@ -99,6 +99,11 @@ namespace Entity.Tests
             EntPreviewRequest stretch = new EntPreviewRequest { width = 100, height = 100, aspectRatioLocked = false };
             stretch.SetSourceImageSize(400, 200);
             Assert.Equal((100, 100), (stretch.GetWidth(), stretch.GetHeight()));
+
+            // a side not asked for takes the other side's ratio
+            EntPreviewRequest byHeight = new EntPreviewRequest { width = 0, height = 200 };
+            byHeight.SetSourceImageSize(1200, 800);
+            Assert.Equal((300, 200), (byHeight.GetWidth(), byHeight.GetHeight()));
         }
 
         [Fact]

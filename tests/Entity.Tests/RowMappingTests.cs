@@ -186,6 +186,9 @@ namespace Entity.Tests
             Assert.Equal(3.5m, row.GetAsDecimal("d"));
             Assert.Equal(3.5f, row.GetAsFloat("d"));
             Assert.Equal(3.5, row.GetAsDouble("d"));
+            Assert.Equal(3.5m, row.GetAsDecimalNullable("d"));
+            Assert.Equal(3.5f, row.GetAsFloatNullable("d"));
+            Assert.Equal(3.5, row.GetAsDoubleNullable("d"));
             Assert.True(row.GetAsBoolean("b"));
             Assert.True(row.GetAsBooleanNullable("b"));
             Assert.Equal(new DateTime(2026, 12, 13), row.GetAsDateTime("dt"));
@@ -198,11 +201,15 @@ namespace Entity.Tests
             Assert.Null(row.GetAsInt16Nullable("nil"));
             Assert.Null(row.GetAsBooleanNullable("nil"));
             Assert.Null(row.GetAsDateTimeNullable("nil"));
+            Assert.Null(row.GetAsDecimalNullable("nil"));
+            Assert.Null(row.GetAsFloatNullable("nil"));
+            Assert.Null(row.GetAsDoubleNullable("nil"));
             Assert.Equal("", row.GetAsString("nil"));
             Assert.Equal(DateTime.MinValue, row.GetAsDateTime("nil"));
 
             Assert.Equal(typeof(int?), DataRowExtensions.GetNullableType(typeof(int)));
             Assert.Equal(typeof(int?), DataRowExtensions.GetNullableType(typeof(int?)));
+            Assert.Equal(typeof(string), DataRowExtensions.GetNullableType(typeof(string)));
         }
     }
 }

@@ -48,8 +48,8 @@ namespace Entity.FileBin.Gallery.Preview
 
         private void CalculateTargetSize()
         {
-            float ratioX = (float)(this.width > 0 ? this.width : 1) / (float)(this.realWidth > 0 ? this.realWidth : 1);
-            float ratioY = (float)(this.height > 0 ? this.height : 1) / (float)(this.realHeight > 0 ? this.realHeight : 1);
+            float ratioX = (float)this.width / (float)(this.realWidth > 0 ? this.realWidth : 1);
+            float ratioY = (float)this.height / (float)(this.realHeight > 0 ? this.realHeight : 1);
             ratioX = ratioX > 0 ? ratioX : ratioY;
             ratioY = ratioY > 0 ? ratioY : ratioX;
             if (this.aspectRatioLocked)

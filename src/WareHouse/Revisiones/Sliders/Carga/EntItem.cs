@@ -112,7 +112,7 @@ namespace Entity.WareHouse.Revisiones.Sliders.Carga {
                 int s = 0;
                 foreach (string I in _PackingList_Str.Split(',')) {
                     PackingLists.Add(new EntItemPackingLists() {
-                        Id = s,
+                        Id = s++,
                         Etiqueta = I
                     });
                 }

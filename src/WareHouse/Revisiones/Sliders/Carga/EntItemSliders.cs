@@ -3,15 +3,16 @@ using System.Runtime.Serialization;
 namespace Entity.WareHouse.Revisiones.Sliders.Carga
 {
     /// <summary>
-    /// Labels from a packing list for the loading screens. Unlike the other records, neither field
-    /// names a column or a primary key, so any mapping relies on whatever the extension attribute
-    /// does by default.
+    /// Labels from a packing list for the loading screens. Neither field names a column; Id is the
+    /// piece's position in the PackingLists text and the primary key.
     /// </summary>
     [DataContract]
     public class EntItemPackingLists
     {
         [DataMember]
-        [DataMemberExtension]
+        [DataMemberExtension(
+            IsPrimaryKey = true
+        )]
         public int Id { get; set; }
 
         [DataMember]
