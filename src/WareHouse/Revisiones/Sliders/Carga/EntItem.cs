@@ -103,7 +103,8 @@ namespace Entity.WareHouse.Revisiones.Sliders.Carga {
         public string PackingLists_Str {
             get { return _PackingList_Str; }
             // Each comma-separated piece of the value becomes one PackingLists entry, in the
-            // original order, and any list assigned before is replaced. String.Split always
+            // original order with its position from 0 as Id (the key that folds the rows of one
+            // load), and any list assigned before is replaced. String.Split always
             // returns at least one piece, so "A,B" gives two entries and an empty string gives one
             // entry with an empty label.
             set {
