@@ -164,10 +164,11 @@ namespace Entity
                         ss = objFieldNames.Find(x => x.Name == dtField.Name);
                     }
                     
-                    if (ss != null)
+                    // A nullable member switches on its underlying type and stays null for DBNull.
+                    if (ss != null && !(ss.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
                     {
 
-                        switch (Type.GetTypeCode(propertyInfos.PropertyType))
+                        switch (Type.GetTypeCode(ss.Type))
                         {
                             case TypeCode.DateTime:
                                 propertyInfos.SetValue(aTSource, dataRow.GetAsDateTime(dtField.Name), null);
@@ -235,10 +236,11 @@ namespace Entity
                         ss = objFieldNames.Find(x => x.Name == dtField.Name);
                     }
 
-                    if (ss != null)
+                    // A nullable member switches on its underlying type and stays null for DBNull.
+                    if (ss != null && !(ss.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
                     {
 
-                        switch (Type.GetTypeCode(propertyInfos.PropertyType))
+                        switch (Type.GetTypeCode(ss.Type))
                         {
                             case TypeCode.DateTime:
                                 propertyInfos.SetValue(aTSource, dataRow.GetAsDateTime(dtField.Name), null);
@@ -430,39 +432,27 @@ namespace Entity
 
 
         /// <summary>
-        /// Returns the index of the element whose key properties all equal the item's, or -1. The
-        /// first key picks the first matching candidate. Each later key must agree on that same
-        /// element, otherwise the search gives -1 without trying other candidates.
+        /// Returns the index of the first element whose key properties all equal the item's, or -1.
         /// </summary>
         private static int FindListIndexOf(ref dynamic List, ref dynamic Item, ref List<DataRowExtensionsProperty> propKeys)
         {
-            int indx = -1;
-            foreach (DataRowExtensionsProperty dataRowExtensionsProperty in propKeys)
+            for (int i = 0; i < List.Count; i++)
             {
-                if (indx < 0)
+                int indx = i;
+                foreach (DataRowExtensionsProperty dataRowExtensionsProperty in propKeys)
                 {
-                    for (int i = 0; i < List.Count; i++)
+                    if (dataRowExtensionsProperty.Property.GetValue(List[indx]) != dataRowExtensionsProperty.Property.GetValue(Item))
                     {
-                        if (dataRowExtensionsProperty.Property.GetValue(List[i]) == dataRowExtensionsProperty.Property.GetValue( Item))
-                        {
-                            indx = i;
-                            break;
-                        }
-
+                        indx = -1;
+                        break;
                     }
                 }
-                else if (dataRowExtensionsProperty.Property.GetValue(List[indx]) != dataRowExtensionsProperty.Property.GetValue(Item))
-                {
-                    return -1;
-                }
 
-                // no match the current item
-                if (indx < 0)
-                    return -1;
-
+                if (indx >= 0)
+                    return indx;
             }
 
-            return indx;
+            return -1;
         }
 
 
@@ -507,7 +497,8 @@ namespace Entity
                 string tmpCascadeFieldName = prop.DataMemberExtension.IsCascade ? fieldName : "";
 
                 //if the property we're checking (like Service Date) is a complex type (another object or generic) we'll have to extract it's inner members. 
-                if (Type.GetTypeCode(Nullable.GetUnderlyingType(prop.Property.PropertyType) ?? prop.Property.PropertyType) == TypeCode.Object && !prop.Property.PropertyType.IsArray && !prop.Property.PropertyType.IsEnum)                
+                // A nullable struct such as Guid? is a single value and takes the last branch.
+                if (Type.GetTypeCode(Nullable.GetUnderlyingType(prop.Property.PropertyType) ?? prop.Property.PropertyType) == TypeCode.Object && Nullable.GetUnderlyingType(prop.Property.PropertyType) == null && !prop.Property.PropertyType.IsArray && !prop.Property.PropertyType.IsEnum)                
                 {
                     //If we're dealing with a  generic, i..e. List or IEnumberable we'll have to take a different path to get its value(s)
                     if (prop.Property.PropertyType.IsGenericType)

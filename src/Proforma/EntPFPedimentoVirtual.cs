@@ -38,13 +38,13 @@ namespace Entity.Proforma
                 if (row.Table.Columns.Contains("IP_FecEnviado"))
                     FecEnviado = row.GetAsString("IP_FecEnviado");
 
-                // Only the id column is checked; the user name columns Usr_Envio and Usr_Genero
-                // are read without checking that they exist.
+                // The user name columns Usr_Envio and Usr_Genero are optional too; without them
+                // the user has no name.
                 if (row.Table.Columns.Contains("IP_UsrPedEnviado"))
-                    UsuarioEnvio = new EntUsuario() { Id = row.GetAsInt32("IP_UsrPedEnviado"), Usuario = row.GetAsString("Usr_Envio") };
+                    UsuarioEnvio = new EntUsuario() { Id = row.GetAsInt32("IP_UsrPedEnviado"), Usuario = row.Table.Columns.Contains("Usr_Envio") ? row.GetAsString("Usr_Envio") : null };
 
                 if (row.Table.Columns.Contains("IP_UsrPedGenerado"))
-                    UsuarioGenero = new EntUsuario() { Id = row.GetAsInt32("IP_UsrPedGenerado"), Usuario = row.GetAsString("Usr_Genero") };
+                    UsuarioGenero = new EntUsuario() { Id = row.GetAsInt32("IP_UsrPedGenerado"), Usuario = row.Table.Columns.Contains("Usr_Genero") ? row.GetAsString("Usr_Genero") : null };
 
                 if (row.Table.Columns.Contains("IP_FecPedPago"))
                     FecPedPago = row.GetAsString("IP_FecPedPago");

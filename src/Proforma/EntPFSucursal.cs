@@ -8,6 +8,7 @@ namespace Entity.Proforma
     /// <summary>
     /// A branch; the serialized names are lower case and Clave is not tagged for row mapping.
     /// </summary>
+    [DataContract]
     public class EntPFSucursal
     {
         [DataMember(Name = "id")]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Runtime.Serialization;
 using Entity.SqlExceptions;
 
@@ -86,7 +87,7 @@ namespace Entity.Select2
             takenBy = this.TakenBy != null ? this.TakenBy.Trim() : takenBy;
             desc = this.Descripcion != null ? this.Descripcion.Trim() : desc;
             keyval = this.Key != null ? this.Key.Trim() : keyval;
-            optionHTML = string.Format("<option value=\"{0}\" {2} class=\"{3}\" data-takenby=\"{4}\" data-description=\"{5}\" data-key=\"{6}\" >{1}</option>", this.ID, this.Etiqueta, this.Selected ? "selected=\"selected\"" : "", this.Elegible ? "" : "disabled", takenBy, desc, keyval);
+            optionHTML = string.Format("<option value=\"{0}\" {2} class=\"{3}\" data-takenby=\"{4}\" data-description=\"{5}\" data-key=\"{6}\" >{1}</option>", WebUtility.HtmlEncode(this.ID), WebUtility.HtmlEncode(this.Etiqueta), this.Selected ? "selected=\"selected\"" : "", this.Elegible ? "" : "disabled", WebUtility.HtmlEncode(takenBy), WebUtility.HtmlEncode(desc), WebUtility.HtmlEncode(keyval));
             return optionHTML;
         }
     }

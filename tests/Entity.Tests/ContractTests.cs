@@ -6,6 +6,9 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Text.Json;
+using Entity.Proforma;
+using Entity.WareHouse.Entrada.Search;
+using Entity.WareHouse.Revisiones;
 using Entity.WareHouse.Salida;
 using Xunit;
 using Carga = Entity.WareHouse.Revisiones.Sliders.Carga;
@@ -51,6 +54,15 @@ namespace Entity.Tests
             Assert.Equal("{\"badge\":3,\"id\":1,\"key\":\"OCM\",\"label\":\"Modulado\",\"parent_id\":2}", estatus);
             EntSalEstatus back = (EntSalEstatus)Read(typeof(EntSalEstatus), estatus);
             Assert.Equal((1, 2, "OCM", "Modulado", 3), (back.Id, back.ParentId, back.Key, back.Label, back.Badge));
+
+            // nested search filters bind under their keys; a filter not sent stays -1
+            EntSearchRequest search = (EntSearchRequest)Read(typeof(EntSearchRequest), "{\"Revision\":{\"cbxSellotTratamiento\":1},\"Descarga\":{\"cbxSelloCBP\":0,\"lc_labels\":\"L\"}}");
+            Assert.Equal((1, 0, -1, "L"), (search.Revision.bu_SelloTratado, search.Descarga.ConSelloCBP, search.Descarga.ConFirma, search.Descarga.lc_labels));
+            EntUihRevisionSaveRequest save = (EntUihRevisionSaveRequest)Read(typeof(EntUihRevisionSaveRequest), "{\"ent_fecha\":\"2026-12-14\",\"ent_hora\":\"08:30\"}");
+            Assert.Equal(("2026-12-14", "08:30"), (save.ent_fecha, save.ent_hora));
+            Assert.Equal("", ((EntUihRevisionSaveRequest)Read(typeof(EntUihRevisionSaveRequest), "{}")).ent_hora);
+            Assert.Equal("{\"ciudad\":\"Laredo\",\"clave\":null,\"clave5\":\"SUC05\",\"estado\":null,\"id\":3}", Write(typeof(EntPFSucursal), new EntPFSucursal { ID = 3, Clave5 = "SUC05", Ciudad = "Laredo" }));
+            Assert.Contains("\"Firmado\":true", Write(typeof(EntFirma), new EntFirma { Firmado = true, Fecha = new DateTime(2026, 12, 14, 0, 0, 0, DateTimeKind.Utc) }));
         }
     }
 }

@@ -40,6 +40,10 @@ namespace Entity.Tests
             Assert.Contains("class=\"disabled\"", new EntSelectOptions { ID = "1", Etiqueta = "x" }.ToHTML());
             Assert.Equal("", new EntSelectOptions { ID = "1", Etiqueta = "" }.ToHTML());
             Assert.Empty(mapper.GetListOptions(null));
+
+            // stored text is encoded, so it neither breaks an attribute nor adds markup
+            EntSelectOptions marked = new EntSelectOptions { ID = "1\"", Etiqueta = "<b>A&B</b>", Elegible = true, TakenBy = "a\"b", Descripcion = "<i>", Key = "k'" };
+            Assert.Equal("<option value=\"1&quot;\"  class=\"\" data-takenby=\"a&quot;b\" data-description=\"&lt;i&gt;\" data-key=\"k&#39;\" >&lt;b&gt;A&amp;B&lt;/b&gt;</option>", marked.ToHTML());
         }
 
         static GeneriJsonRequestTypes Grid(params (int column, string dir)[] order)
@@ -104,6 +108,10 @@ namespace Entity.Tests
             EntPreviewRequest byHeight = new EntPreviewRequest { width = 0, height = 200 };
             byHeight.SetSourceImageSize(1200, 800);
             Assert.Equal((300, 200), (byHeight.GetWidth(), byHeight.GetHeight()));
+            // no side asked for keeps the source size
+            EntPreviewRequest unsized = new EntPreviewRequest();
+            unsized.SetSourceImageSize(1200, 800);
+            Assert.Equal((1200, 800), (unsized.GetWidth(), unsized.GetHeight()));
         }
 
         [Fact]

@@ -144,6 +144,14 @@ namespace Entity.Tests
             Assert.Equal(7, virtualPedimento.UsuarioEnvio.Id);
             Assert.Equal("ana", virtualPedimento.UsuarioEnvio.Usuario);
             Assert.Null(virtualPedimento.UsuarioGenero);
+
+            // a user id column without its name column gives the user with no name
+            DataTable idOnly = new DataTable();
+            idOnly.Columns.Add("IP_UsrPedGenerado", typeof(int));
+            idOnly.Rows.Add(8);
+            Entity.EntUsuario generated = new EntPFPedimentoVirtual(idOnly.Rows[0]).UsuarioGenero;
+            Assert.Equal(8, generated.Id);
+            Assert.Null(generated.Usuario);
         }
     }
 }

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Entity;
+using Entity.Aduanas.Pedimentos.Despacho;
 using Entity.Proforma;
+using Entity.Proforma.FillForms.Clientes;
 using Entity.WareHouse.Recepcion;
 using Entity.WareHouse.Revisiones;
 using Entity.WareHouse.Salida;
@@ -18,6 +20,8 @@ namespace Entity.Tests
         public int X { get; set; }
         [DataMemberExtension(DataField = "py")]
         public int? Y { get; set; }
+        [DataMemberExtension(DataField = "pg")]
+        public Guid? Tag { get; set; }
     }
 
     public class RowMappingTests
@@ -53,6 +57,14 @@ namespace Entity.Tests
             Assert.Equal(4, cur.TotalCurNP);
             Assert.Equal(2.5m, cur.TotalPiezas);
             Assert.Null(new EntPFCur().GetTotales(null));
+
+            // nullable members fill from their columns, and DBNull leaves them null
+            DataTable flags = Table(("Id", typeof(int)), ("ocpm_alijadores", typeof(bool)));
+            flags.Rows.Add(1, true);
+            flags.Rows.Add(2, DBNull.Value);
+            Assert.Equal(new bool?[] { true, null }, flags.ToList<EntCardRelOCPedimento>().Select(p => p.Alijadores));
+            flags.Rows.RemoveAt(1);
+            Assert.True(flags.ToEntity<EntCardRelOCPedimento>().Alijadores);
         }
 
         [Fact]
@@ -100,8 +112,9 @@ namespace Entity.Tests
         [Fact]
         public void Job2_GetAsObject_and_GetAsNullableObject_read_one_row()
         {
-            DataTable table = Table(("id", typeof(int)), ("key", typeof(string)), ("px", typeof(int)), ("py", typeof(int)));
-            table.Rows.Add(3, "OCM", 5, 6);
+            Guid tag = Guid.NewGuid();
+            DataTable table = Table(("id", typeof(int)), ("key", typeof(string)), ("px", typeof(int)), ("py", typeof(int)), ("pg", typeof(Guid)));
+            table.Rows.Add(3, "OCM", 5, 6, tag);
             DataRow row = table.Rows[0];
 
             EntSalEstatus estatus = row.GetAsObject<EntSalEstatus>();
@@ -112,6 +125,7 @@ namespace Entity.Tests
             RowPoint? point = row.GetAsNullableObject<RowPoint>(ref props);
             Assert.Equal(5, point.Value.X);
             Assert.Equal(6, point.Value.Y);
+            Assert.Equal(tag, point.Value.Tag);
 
             DataTable other = Table(("unrelated", typeof(int)));
             other.Rows.Add(1);
@@ -140,6 +154,12 @@ namespace Entity.Tests
             DataTable noClients = Table(("IDTemp", typeof(int)), ("IDCliente", typeof(int)), ("ClienteNombre", typeof(string)));
             noClients.Rows.Add(7, DBNull.Value, DBNull.Value);
             Assert.Empty(Assert.Single(noClients.GetAsList<EntCargamento>()).Clientes);
+
+            // a composite key matches on all its parts, not on the first element that shares one
+            DataTable dispatches = Table(("desp_id", typeof(int)), ("dg.rdocId", typeof(int)));
+            foreach ((int desp, int rdoc) in new[] { (1, 10), (2, 20), (1, 20), (1, 20) })
+                dispatches.Rows.Add(desp, rdoc);
+            Assert.Equal(new[] { (1, 10), (2, 20), (1, 20) }, dispatches.GetAsList<EntDespResponse>().Select(d => (d.desp_id, d.rdoc_id)));
         }
 
         [Fact]
@@ -156,6 +176,10 @@ namespace Entity.Tests
             Assert.Equal("35", declaracion.PesoNeto.cantidad);
             // missing columns are skipped
             Assert.Null(declaracion.Observaciones);
+            DataTable client = Table(("f_id", typeof(int)), ("f_estatus", typeof(int)));
+            client.Rows.Add(5, 1);
+            EntPFActualizarClienteFact fact = client.Rows[0].GetAsObject<EntPFActualizarClienteFact>();
+            Assert.Equal((5, 1), (fact.F_Id, fact.F_Estatus));
 
             // DBNull is written into a nullable member, which counts as data; a non-nullable member
             // keeps its value, and a row holding only that is no data

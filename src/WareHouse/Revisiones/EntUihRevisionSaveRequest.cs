@@ -29,8 +29,8 @@ namespace Entity.WareHouse.Revisiones
         /// <summary>
         /// Defaults to empty string, so an unset date or time arrives as empty rather than null.
         /// </summary>
-        [DataMemberExtension]  public string ent_fecha     { get;set; } = "";
-        [DataMemberExtension]  public string ent_hora      { get;set; } = "";
+        [DataMember] [DataMemberExtension]  public string ent_fecha     { get;set; } = "";
+        [DataMember] [DataMemberExtension]  public string ent_hora      { get;set; } = "";
         /// <summary>
         /// A field, not a property, so it depends on DataMember applying to fields.
         /// </summary>
@@ -39,6 +39,10 @@ namespace Entity.WareHouse.Revisiones
         /// Lacks DataMember, so data contract serialization ignores it.
         /// </summary>
         public int id_usuario { get; set; }
+
+        // Deserialization runs no initializer, so the empty defaults are set here.
+        [OnDeserializing]
+        private void SetDefaults(StreamingContext context) { ent_fecha = ""; ent_hora = ""; }
     }
 
     /// <summary>

@@ -50,7 +50,7 @@ namespace Entity.FileBin.Gallery.Preview
         {
             float ratioX = (float)this.width / (float)(this.realWidth > 0 ? this.realWidth : 1);
             float ratioY = (float)this.height / (float)(this.realHeight > 0 ? this.realHeight : 1);
-            ratioX = ratioX > 0 ? ratioX : ratioY;
+            ratioX = ratioX > 0 ? ratioX : (ratioY > 0 ? ratioY : 1);
             ratioY = ratioY > 0 ? ratioY : ratioX;
             if (this.aspectRatioLocked)
             {

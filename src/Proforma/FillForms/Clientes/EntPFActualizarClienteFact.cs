@@ -55,9 +55,9 @@ namespace Entity.Proforma.FillForms.Clientes
         public string F_Pais { get; set; }
 
         /// <summary>
-        /// Maps to the same f_id column as F_Id, so both members take the same value.
+        /// Estatus del cliente
         /// </summary>
-        [DataMemberExtension(DataField = "f_id")]
+        [DataMemberExtension(DataField = "f_estatus")]
         public int F_Estatus { get; set; }
 
         /// <summary>

@@ -64,9 +64,9 @@ namespace Entity.WareHouse.Entrada.Search
         public string ent_FacturaFolio { get; set; }
 
         /// <summary>
-        /// EntSearchPartida, EntSearchRevision and EntSearchDescarga have no DataContract, but
-        /// their DataMember attributes still take effect once the whole type is treated as a data
-        /// contract.
+        /// EntSearchPartida has no DataContract and binds its members by property name;
+        /// EntSearchRevision and EntSearchDescarga are data contracts, so their keys follow the
+        /// DataMember names.
         /// </summary>
         [DataMember]
         [DataMemberExtension()]
@@ -128,6 +128,7 @@ namespace Entity.WareHouse.Entrada.Search
         public string Text { get; set; }
     }
 
+    [DataContract]
     public class EntSearchRevision
     {
         [DataMember]
@@ -151,8 +152,13 @@ namespace Entity.WareHouse.Entrada.Search
         /// </summary>
         [DataMember(Name = "cbxSellotTratamiento")]
         public int bu_SelloTratado { get; set; } = -1;
+
+        // Deserialization runs no initializer, so the -1 default is set here.
+        [OnDeserializing]
+        private void SetDefaults(StreamingContext context) { bu_SelloTratado = -1; }
     }
 
+    [DataContract]
     public class EntSearchDescarga
     {
         [DataMember]
@@ -172,5 +178,8 @@ namespace Entity.WareHouse.Entrada.Search
 
         [DataMember(Name = "cbxFirma")]
         public int ConFirma { get; set; } = -1;
+
+        [OnDeserializing]
+        private void SetDefaults(StreamingContext context) { ConSelloCBP = -1; ConFirma = -1; }
     }
 }

@@ -184,15 +184,15 @@ namespace Entity.WareHouse.Entrada.Search
         public string fecha { get; set; }
     }
 
-    /// <summary>
-    /// No member is marked DataMember, so in a DataContract class neither Firmado nor Fecha is
-    /// serialized.
-    /// </summary>
     [DataContract]
     public class EntFirma
     {
+        [DataMember]
+        [DataMemberExtension()]
         public bool Firmado { get; set; }
 
+        [DataMember]
+        [DataMemberExtension()]
         public DateTime Fecha { get; set; }
     }
 
