@@ -438,18 +438,18 @@ namespace Entity
         {
             for (int i = 0; i < List.Count; i++)
             {
-                int indx = i;
+                bool match = true;
                 foreach (DataRowExtensionsProperty dataRowExtensionsProperty in propKeys)
                 {
-                    if (dataRowExtensionsProperty.Property.GetValue(List[indx]) != dataRowExtensionsProperty.Property.GetValue(Item))
+                    if (dataRowExtensionsProperty.Property.GetValue(List[i]) != dataRowExtensionsProperty.Property.GetValue(Item))
                     {
-                        indx = -1;
+                        match = false;
                         break;
                     }
                 }
 
-                if (indx >= 0)
-                    return indx;
+                if (match)
+                    return i;
             }
 
             return -1;
@@ -498,7 +498,7 @@ namespace Entity
 
                 //if the property we're checking (like Service Date) is a complex type (another object or generic) we'll have to extract it's inner members. 
                 // A nullable struct such as Guid? is a single value and takes the last branch.
-                if (Type.GetTypeCode(Nullable.GetUnderlyingType(prop.Property.PropertyType) ?? prop.Property.PropertyType) == TypeCode.Object && Nullable.GetUnderlyingType(prop.Property.PropertyType) == null && !prop.Property.PropertyType.IsArray && !prop.Property.PropertyType.IsEnum)                
+                if (Type.GetTypeCode(prop.Property.PropertyType) == TypeCode.Object && Nullable.GetUnderlyingType(prop.Property.PropertyType) == null && !prop.Property.PropertyType.IsArray && !prop.Property.PropertyType.IsEnum)                
                 {
                     //If we're dealing with a  generic, i..e. List or IEnumberable we'll have to take a different path to get its value(s)
                     if (prop.Property.PropertyType.IsGenericType)
