@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Entity.GenericHelpers;
-using ContractAttrs = System.Runtime.Serialization.DataContractAttribute;
 
 namespace Entity.SqlExceptions
 {
@@ -9,7 +8,7 @@ namespace Entity.SqlExceptions
     /// One error or warning row reported by the database layer. It is carried inside response
     /// contracts so a caller can display messages without an exception being thrown.
     /// </summary>
-    [ContractAttrs] 
+    [DataContract] 
     public class EntSqlException
     {
         /// <summary>
@@ -55,7 +54,7 @@ namespace Entity.SqlExceptions
     /// <summary>
     /// A wrapper so a response can carry only the list of database error reports.
     /// </summary>
-    [ContractAttrs]
+    [DataContract]
     public class EntSqlExceptionResponse
     {
         /// <summary>

@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
 using Entity.GenericHelpers;
-//Compilers / util classes
-using DataMemberAttrs = System.Runtime.Serialization.DataMemberAttribute;
-using ContractAttrs = System.Runtime.Serialization.DataContractAttribute;
 
 
 namespace Entity.WareHouse.Catalogo.NP.Grid {
@@ -10,44 +7,44 @@ namespace Entity.WareHouse.Catalogo.NP.Grid {
     /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest
     /// EntGridRequest
     /// </summary>
-    [ContractAttrs]
+    [DataContract]
     public class EntGridRequest : GeneriJsonRequestTypes {
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._no_clasificados (get / set)
         /// </summary>
-        [DataMemberAttrs] public short no_clasificados { get; set; }
+        [DataMember] public short no_clasificados { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._id_cliente (get / set)
         /// </summary>
-        [DataMemberAttrs] public int id_cliente { get; set; }
+        [DataMember] public int id_cliente { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._id_proveedor (get / set)
         /// </summary>
-        [DataMemberAttrs] public string id_proveedor { get; set; }
+        [DataMember] public string id_proveedor { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._fraccion_mx (get / set)
         /// </summary>
-        [DataMemberAttrs] public int fraccion_mx { get; set; }
+        [DataMember] public int fraccion_mx { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._fraccion_us (get / set)
         /// </summary>
-        [DataMemberAttrs] public int fraccion_us { get; set; }
+        [DataMember] public int fraccion_us { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._tipo_materia (get / set)
         /// </summary>
-        [DataMemberAttrs] public int tipo_materia { get; set; }
+        [DataMember] public int tipo_materia { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._folio_entrada (get | set)
         /// </summary>
-        [DataMemberAttrs] public string folio_entrada { get; set; }
+        [DataMember] public string folio_entrada { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest._rbtnRegistradoISIS (get / set)
         /// </summary>
-        [DataMemberAttrs] public short rbtnRegistradoISIS { get; set; }
+        [DataMember] public short rbtnRegistradoISIS { get; set; }
         /// <summary>
         /// Entity.WareHouse.Catalogo.NP.Grid.EntGridRequest.np_barcode (get / set)
         /// </summary>
-        [DataMemberAttrs] public string np_barcode { get; set; }
+        [DataMember] public string np_barcode { get; set; }
 
     }
 }
