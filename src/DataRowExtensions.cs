@@ -46,7 +46,7 @@ namespace Entity
         public static Int64? GetAsInt64Nullable(this DataRow row, string FieldName)
         {
             Int64 ret;
-            return (Int64.TryParse(row[FieldName].ToString(), out ret)) ? (Int64?)ret : (Int64?)null;
+            return (Int64.TryParse(row[FieldName].ToString(), out ret)) ? ret : (Int64?)null;
         }
 
         public static decimal GetAsDecimal(this DataRow row, string columnName)
@@ -146,7 +146,7 @@ namespace Entity
                                  {
                                      Name = dataColumn.ColumnName,
                                      Type = (dataColumn.DataType),                                     
-                                     AttrName = objFieldNames.Find(x => x.AttrName != null && x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dataColumn.ColumnName.ToLower().Trim()) : x.Name == dataColumn.ColumnName)
+                                     AttrName = objFieldNames.Find(x => x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dataColumn.ColumnName.ToLower().Trim()) : x.Name == dataColumn.ColumnName)
                                  }).ToList();
 
             foreach (DataRow dataRow in dataTable.AsEnumerable().ToList())
@@ -156,19 +156,19 @@ namespace Entity
                 {
                     PropertyInfo propertyInfos = aTSource.GetType().GetProperty(dtField.AttrName != null ? dtField.AttrName.Name : dtField.Name);
 
-                    var ss = objFieldNames.Find(x => x.AttrName != null && x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dtField.Name.ToLower().Trim()) : x.Name == dtField.Name);
-                    if (ss == null)
+                    var objField = objFieldNames.Find(x => x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dtField.Name.ToLower().Trim()) : x.Name == dtField.Name);
+                    if (objField == null)
                     {
                         // Fallback to the plain property name, for properties whose attribute maps
                         // them to a different column.
-                        ss = objFieldNames.Find(x => x.Name == dtField.Name);
+                        objField = objFieldNames.Find(x => x.Name == dtField.Name);
                     }
                     
                     // A nullable member switches on its underlying type and stays null for DBNull.
-                    if (ss != null && !(ss.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
+                    if (objField != null && !(objField.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
                     {
 
-                        switch (Type.GetTypeCode(ss.Type))
+                        switch (Type.GetTypeCode(objField.Type))
                         {
                             case TypeCode.DateTime:
                                 propertyInfos.SetValue(aTSource, dataRow.GetAsDateTime(dtField.Name), null);
@@ -206,7 +206,7 @@ namespace Entity
         /// </summary>
         public static T ToEntity<T>(this DataTable dataTable) where T : new()
         {
-            var dataList = new T();
+            var entity = new T();
             var objFieldNames = (from PropertyInfo aProp in typeof(T).GetProperties(BindingFlags.Instance | BindingFlags.Public)
                                  select new
                                  {
@@ -220,7 +220,7 @@ namespace Entity
                                  {
                                      Name = dataColumn.ColumnName,
                                      Type = (dataColumn.DataType),
-                                     AttrName = objFieldNames.Find(x => x.AttrName != null && x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dataColumn.ColumnName.ToLower().Trim()) : x.Name == dataColumn.ColumnName)
+                                     AttrName = objFieldNames.Find(x => x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dataColumn.ColumnName.ToLower().Trim()) : x.Name == dataColumn.ColumnName)
                                  }).ToList();
 
             foreach (DataRow dataRow in dataTable.AsEnumerable().ToList())
@@ -230,17 +230,17 @@ namespace Entity
                 {
                     PropertyInfo propertyInfos = aTSource.GetType().GetProperty(dtField.AttrName != null ? dtField.AttrName.Name : dtField.Name);
 
-                    var ss = objFieldNames.Find(x => x.AttrName != null && x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dtField.Name.ToLower().Trim()) : x.Name == dtField.Name);
-                    if (ss == null)
+                    var objField = objFieldNames.Find(x => x.AttrName != null && x.AttrName.DataField != null ? (x.AttrName.DataField.ToLower().Trim() == dtField.Name.ToLower().Trim()) : x.Name == dtField.Name);
+                    if (objField == null)
                     {
-                        ss = objFieldNames.Find(x => x.Name == dtField.Name);
+                        objField = objFieldNames.Find(x => x.Name == dtField.Name);
                     }
 
                     // A nullable member switches on its underlying type and stays null for DBNull.
-                    if (ss != null && !(ss.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
+                    if (objField != null && !(objField.Type != propertyInfos.PropertyType && dataRow.IsNull(dtField.Name)))
                     {
 
-                        switch (Type.GetTypeCode(ss.Type))
+                        switch (Type.GetTypeCode(objField.Type))
                         {
                             case TypeCode.DateTime:
                                 propertyInfos.SetValue(aTSource, dataRow.GetAsDateTime(dtField.Name), null);
@@ -269,10 +269,10 @@ namespace Entity
                 }
                 
                     
-                dataList = aTSource;
+                entity = aTSource;
 
             }
-            return dataList;
+            return entity;
 
         }
 
@@ -297,13 +297,13 @@ namespace Entity
         {
             dynamic list = new List<T>();
 
-            bool isNulll = false;
+            bool isNull = false;
             // Only properties marked with DataMemberExtension take part. Unmarked properties are
             // never filled by this path.
             List<DataRowExtensionsProperty> props = GetDataRowExtensionsPropertiesAsList(typeof(T));
             foreach (DataRow row in dt.Rows)
             {
-                dynamic item = row.GetAsObject<T>(ref props, ref isNulll, "");
+                dynamic item = row.GetAsObject<T>(ref props, ref isNull, "");
                 MergeLists(ref list, ref item);
             }
 
@@ -462,9 +462,9 @@ namespace Entity
         /// </summary>
         public static T? GetAsNullableObject<T>(this DataRow row, ref List<DataRowExtensionsProperty> props) where T : struct
         {
-            bool isNulll = false;
-            T item = row.GetAsObject<T>(ref props, ref isNulll, "");
-            if (isNulll)
+            bool isNull = false;
+            T item = row.GetAsObject<T>(ref props, ref isNull, "");
+            if (isNull)
                 return null;
             else
                 return item;
@@ -472,10 +472,10 @@ namespace Entity
 
         public static T GetAsObject<T>(this DataRow row) where T : new()
         {
-            T ret = new T();
-            bool isNulll = false;
+            T ret;
+            bool isNull = false;
             List<DataRowExtensionsProperty> props = GetDataRowExtensionsPropertiesAsList( typeof(T));
-            ret = (T) row.GetAsObject<T>(ref props, ref isNulll, "");
+            ret = row.GetAsObject<T>(ref props, ref isNull, "");
             return ret;
 
         }
@@ -524,7 +524,6 @@ namespace Entity
                             var value = method.Invoke(null, parameters);
 
                             MethodInfo addMethod = prop.Property.PropertyType.GetMethod("Add", new Type[] { genericType });
-                            ParameterInfo[] addParams = addMethod.GetParameters();
 
                             var values = prop.Property.GetValue(t);
                             if (values == null)
@@ -537,7 +536,7 @@ namespace Entity
                             // holding a blank item.
                             if (!(bool)parameters[2])
                             {
-                                var qq = addMethod.Invoke(values, new object[] { value });
+                                addMethod.Invoke(values, new object[] { value });
                                 isNullable = false;
                             }
 
@@ -551,14 +550,12 @@ namespace Entity
                             {
                                 continue;
                             }
-                            Type underlyingType = Nullable.GetUnderlyingType(genericType) ?? genericType;                            
                             // DBNull becomes null before conversion, because Convert.ChangeType
                             // cannot turn DBNull into a value type.
                             var value = (row[fieldName] != null && row[fieldName] != DBNull.Value) ? Convert.ChangeType(row[fieldName], genericType) : null;
 
                             
                             MethodInfo addMethod = prop.Property.PropertyType.GetMethod("Add", new Type[] { genericType });
-                            ParameterInfo[] addParams = addMethod.GetParameters();
 
                             var values = prop.Property.GetValue(t);
                             if (values == null)
@@ -566,7 +563,7 @@ namespace Entity
                                 //set value(s) to new list if it doesn't exist
                                 values = typeof(List<>).MakeGenericType(new[] { prop.Property.PropertyType.GetGenericArguments()[0] }).GetConstructor(Type.EmptyTypes).Invoke(null);
                             }                            
-                            var qq = addMethod.Invoke(values, new object[] { value });
+                            addMethod.Invoke(values, new object[] { value });
                             
                             prop.Property.SetValue(t, values);
                             isNullable = false;
@@ -636,8 +633,8 @@ namespace Entity
         private static List<DataRowExtensionsProperty> GetDataRowExtensionsPropertiesAsList(Type type)
         {
             List<DataRowExtensionsProperty> Info = type.GetProperties(BindingFlags.Instance | BindingFlags.Public)
-                                .Cast<PropertyInfo>().Where(item => item.GetCustomAttribute<DataMemberExtension>(true) != null)
-                                .Select(item => new DataRowExtensionsProperty { Property = item, Type = Nullable.GetUnderlyingType(item.PropertyType) ?? item.PropertyType, DataMemberExtension = (DataMemberExtension) item.GetCustomAttribute<DataMemberExtension>(true) }).ToList();
+                                .Where(item => item.GetCustomAttribute<DataMemberExtension>(true) != null)
+                                .Select(item => new DataRowExtensionsProperty { Property = item, Type = Nullable.GetUnderlyingType(item.PropertyType) ?? item.PropertyType, DataMemberExtension = item.GetCustomAttribute<DataMemberExtension>(true) }).ToList();
 
             return Info;
         }
