@@ -35,7 +35,6 @@ namespace Entity.Pedimento.Factura.Electronica
                 var properties =
                     GetType().GetProperties(System.Reflection.BindingFlags.Instance |
                                             System.Reflection.BindingFlags.Public)
-                        .Cast<System.Reflection.PropertyInfo>()
                         .Where(item => item.GetCustomAttribute(typeof (DataMemberPedimento), true) != null).ToList();
 
                 var propertiesMapped = new System.Collections.Generic.Dictionary<string, System.Reflection.PropertyInfo>();
@@ -50,15 +49,14 @@ namespace Entity.Pedimento.Factura.Electronica
                     // ArgumentException.
                     propertiesMapped.Add(tkn.Token, pp);
                 }
-                properties = null;
 
                 // Splits only on CRLF; a file with bare LF endings arrives as one line, and its
                 // first field must match a Token.
-                var lstFacturas = new System.Collections.Generic.List<string>(strPE.Split(new string[] {"\r\n"}, StringSplitOptions.None));
+                var lstLineas = new System.Collections.Generic.List<string>(strPE.Split(new string[] {"\r\n"}, StringSplitOptions.None));
                 
-                foreach (var itFactura in lstFacturas)
+                foreach (var itLinea in lstLineas)
                 {
-                    var itemValues = new System.Collections.Generic.List<string>(itFactura.Split('|'));
+                    var itemValues = new System.Collections.Generic.List<string>(itLinea.Split('|'));
                     // A line whose first field matches no Token, including an empty line, is
                     // ignored.
                     if (!propertiesMapped.ContainsKey(itemValues[0]))
@@ -76,7 +74,7 @@ namespace Entity.Pedimento.Factura.Electronica
                     var obVal = propInfo.GetValue(this);
                     // Each matching line is loaded into the same object, so a later line with the
                     // same Token overwrites fields set by an earlier one.
-                    methodInfo.Invoke(obVal, new object[] {itFactura});
+                    methodInfo.Invoke(obVal, new object[] {itLinea});
                 }
 
             }
@@ -590,7 +588,7 @@ namespace Entity.Pedimento.Factura.Electronica
 
             var properties =
                 GetType().GetProperties(System.Reflection.BindingFlags.Instance |
-                                        System.Reflection.BindingFlags.Public).Cast<System.Reflection.PropertyInfo>()
+                                        System.Reflection.BindingFlags.Public)
                     .Where(item => item.GetCustomAttribute(typeof (DataMemberPedimento), true) != null).ToList();
 
             var itemValues = new System.Collections.Generic.List<string>(strLine.Split('|'));
