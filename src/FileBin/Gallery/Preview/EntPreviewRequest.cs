@@ -48,8 +48,8 @@ namespace Entity.FileBin.Gallery.Preview
 
         private void CalculateTargetSize()
         {
-            float ratioX = (float)this.width / (float)(this.realWidth > 0 ? this.realWidth : 1);
-            float ratioY = (float)this.height / (float)(this.realHeight > 0 ? this.realHeight : 1);
+            float ratioX = (float)this.width / (this.realWidth > 0 ? this.realWidth : 1);
+            float ratioY = (float)this.height / (this.realHeight > 0 ? this.realHeight : 1);
             ratioX = ratioX > 0 ? ratioX : (ratioY > 0 ? ratioY : 1);
             ratioY = ratioY > 0 ? ratioY : ratioX;
             if (this.aspectRatioLocked)
@@ -65,8 +65,8 @@ namespace Entity.FileBin.Gallery.Preview
                     ratioY = ratioX;
                 }
             }
-            this.newWidth = (int)Math.Floor((double)(this.realWidth * ratioX));
-            this.newHeight = (int)Math.Floor((double)(this.realHeight * ratioY));
+            this.newWidth = (int)Math.Floor(this.realWidth * ratioX);
+            this.newHeight = (int)Math.Floor(this.realHeight * ratioY);
         }
     }
 }
