@@ -26,7 +26,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job13_load_card_for_each_status_and_query_key()
+        public void load_card_for_each_status_and_query_key()
         {
             Carga.EntItem item = LoadCard(null, (3, "ACE"), (8, "TEX"));
             Assert.Equal(2, item.Clientes.Count);
@@ -88,7 +88,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job14_package_card_cargo_and_parcel()
+        public void package_card_cargo_and_parcel()
         {
             DataTable table = new DataTable();
             table.Columns.Add("Bu_ID", typeof(int));

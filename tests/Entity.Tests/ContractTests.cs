@@ -33,7 +33,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job15_every_contract_writes_and_reads_back()
+        public void every_contract_writes_and_reads_back()
         {
             List<Type> contracts = typeof(DataRowExtensions).Assembly.GetTypes()
                 .Where(t => t.IsPublic && t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.IsDefined(typeof(DataContractAttribute), false) && t.GetConstructor(Type.EmptyTypes) != null)

@@ -17,7 +17,7 @@ namespace Entity.Tests
     public class HelperTests
     {
         [Fact]
-        public void Job6_select_options_from_entities_and_their_html()
+        public void select_options_from_entities_and_their_html()
         {
             EntSelectOptionMapper mapper = new EntSelectOptionMapper { ID = "Id", Etiqueta = "Text", Key = "NombreCorto", Selected = "Selected" };
             List<EntCargamentoCliente> clients = new List<EntCargamentoCliente>
@@ -65,7 +65,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job7_grid_request_order_and_search()
+        public void grid_request_order_and_search()
         {
             GeneriJsonRequestTypes request = Grid((1, "DESC"), (0, "asc"));
             Assert.Equal("cte_nombre desc,oc_folio asc", request.GetOrderByFields());
@@ -85,7 +85,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job8_preview_keeps_ratio_within_the_box()
+        public void preview_keeps_ratio_within_the_box()
         {
             EntPreviewRequest request = new EntPreviewRequest { width = 100, height = 100 };
             request.SetSourceImageSize(400, 200);
@@ -115,7 +115,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job9_file_selection_takes_the_first_known_key()
+        public void file_selection_takes_the_first_known_key()
         {
             EntFileSelectionRequest request = new EntFileSelectionRequest
             {
@@ -131,7 +131,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job10_signature_decodes_the_data_url_payload()
+        public void signature_decodes_the_data_url_payload()
         {
             string svg = "<svg><path d=\"M0 0\"/></svg>";
             EntInputFirma input = new EntInputFirma { FirmaInput = new[] { "data:image/svg+xml;base64", Convert.ToBase64String(Encoding.UTF8.GetBytes(svg)) } };
@@ -142,7 +142,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job11_download_dispose_closes_the_stream_once()
+        public void download_dispose_closes_the_stream_once()
         {
             MemoryStream stream = new MemoryStream(new byte[] { 1 });
             EntDownloadResponse response = new EntDownloadResponse { stream = stream };
@@ -153,7 +153,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job12_validation_file_fills_sections_501_and_505()
+        public void validation_file_fills_sections_501_and_505()
         {
             Validacion validacion = new Validacion();
             validacion.LoadFromString("500|1|3420\r\n501|2|DOC7|6001234|IMP1\r\n505|x|y|CIF|a|b|c|PROV9");

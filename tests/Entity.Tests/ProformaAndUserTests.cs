@@ -11,7 +11,7 @@ namespace Entity.Tests
     public class ProformaAndUserTests
     {
         [Fact]
-        public void Job4_warehouse_user_from_row_table_and_shared_user()
+        public void warehouse_user_from_row_table_and_shared_user()
         {
             DataTable table = new DataTable();
             table.Columns.Add("ID_Usuario", typeof(int));
@@ -56,7 +56,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job5_proforma_and_usage_file_from_one_joined_row()
+        public void proforma_and_usage_file_from_one_joined_row()
         {
             DataRow row = ProformaRow().Rows[0];
 
@@ -88,7 +88,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job5_proforma_branches_on_DBNull_and_missing_keys()
+        public void proforma_branches_on_DBNull_and_missing_keys()
         {
             DataTable table = ProformaRow();
             DataRow row = table.Rows[0];
@@ -106,7 +106,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job5_usage_lines_and_virtual_pedimento()
+        public void usage_lines_and_virtual_pedimento()
         {
             DataTable table = new DataTable();
             table.Columns.Add("CNP_Id", typeof(int));

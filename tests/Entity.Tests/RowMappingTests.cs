@@ -35,7 +35,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job1_ToList_ToEntity_and_GetTotales_map_by_name_or_DataField()
+        public void ToList_ToEntity_and_GetTotales_map_by_name_or_DataField()
         {
             DataTable table = Table(("oc_id", typeof(int)), ("OC_Numero_Placa", typeof(string)), ("usuario", typeof(string)));
             table.Rows.Add(1, "ABC-12", "ana");
@@ -68,7 +68,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job2_GetAsList_collapses_rows_of_one_load_into_nested_clients()
+        public void GetAsList_collapses_rows_of_one_load_into_nested_clients()
         {
             DataTable table = Table(("IDTemp", typeof(int)), ("Flete_Nombre", typeof(string)), ("IDCliente", typeof(int)), ("ClienteNombre", typeof(string)));
             table.Rows.Add(15, "Fletes del Norte", 3, "Aceros");
@@ -84,7 +84,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job2_GetFirstOrDefault_fills_pedimentos_checklist_and_responsable()
+        public void GetFirstOrDefault_fills_pedimentos_checklist_and_responsable()
         {
             DataTable table = Table(("oc_id", typeof(int)), ("oc_folio", typeof(string)), ("ocp_id", typeof(int)), ("ocp_pedimento", typeof(string)),
                 ("cl_id", typeof(int)), ("cl_label", typeof(string)), ("cli_id", typeof(int)), ("log_usr_name", typeof(string)));
@@ -110,7 +110,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job2_GetAsObject_and_GetAsNullableObject_read_one_row()
+        public void GetAsObject_and_GetAsNullableObject_read_one_row()
         {
             Guid tag = Guid.NewGuid();
             DataTable table = Table(("id", typeof(int)), ("key", typeof(string)), ("px", typeof(int)), ("py", typeof(int)), ("pg", typeof(Guid)));
@@ -196,7 +196,7 @@ namespace Entity.Tests
         }
 
         [Fact]
-        public void Job3_typed_readers_and_GetNullableType()
+        public void typed_readers_and_GetNullableType()
         {
             DataTable table = Table(("n", typeof(string)), ("d", typeof(string)), ("b", typeof(string)), ("dt", typeof(string)), ("nil", typeof(string)));
             table.Rows.Add("42", "3.5", "True", "2026-12-13", DBNull.Value);
