@@ -81,8 +81,7 @@ namespace Entity.Proforma
 
 			if (source != null)
 			{
-				EntPFCur lstCur = source.ToEntity<EntPFCur>();
-				return lstCur;
+				return source.ToEntity<EntPFCur>();
 			}
 			return null;
 		}

@@ -223,9 +223,7 @@ namespace Entity.Proforma
 		{
 			if (Source != null && Source.Rows.Count > 0)
 			{
-				List<EntPFCurNP> lcur = null;
-				lcur = Source.ToList<EntPFCurNP>();
-				return lcur;
+				return Source.ToList<EntPFCurNP>();
 			}
 			return null;
 		}

@@ -29,7 +29,7 @@ namespace Entity.WareHouse.Recepcion
 
             // A non-null array needs at least two entries, and index 0 is never read.
             if(FirmaInput != null && FirmaInput[1] != null)
-                FirmaSVG = Encoding.UTF8.GetString(Convert.FromBase64String(FirmaInput[1].ToString()));
+                FirmaSVG = Encoding.UTF8.GetString(Convert.FromBase64String(FirmaInput[1]));
 
             return FirmaSVG;
         }
