@@ -110,11 +110,11 @@ namespace Entity.WareHouse.Revisiones.Sliders.Carga {
             set {
                 _PackingList_Str = value;
                 PackingLists = new List<EntItemPackingLists>();
-                int s = 0;
-                foreach (string I in _PackingList_Str.Split(',')) {
+                int posicion = 0;
+                foreach (string etiqueta in _PackingList_Str.Split(',')) {
                     PackingLists.Add(new EntItemPackingLists() {
-                        Id = s++,
-                        Etiqueta = I
+                        Id = posicion++,
+                        Etiqueta = etiqueta
                     });
                 }
             }
