@@ -472,11 +472,9 @@ namespace Entity
 
         public static T GetAsObject<T>(this DataRow row) where T : new()
         {
-            T ret;
             bool isNull = false;
             List<DataRowExtensionsProperty> props = GetDataRowExtensionsPropertiesAsList( typeof(T));
-            ret = row.GetAsObject<T>(ref props, ref isNull, "");
-            return ret;
+            return row.GetAsObject<T>(ref props, ref isNull, "");
 
         }
 
